@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.IO;
 using System.Net.Http;
 using System.Threading.Tasks;
@@ -29,7 +30,7 @@ public class UpdateChecker
             using var client = new HttpClient();
             // Caps the check at six seconds; a timeout is caught and reported as no update.
             client.Timeout = TimeSpan.FromSeconds(6);
-            string remote = (await client.GetStringAsync(VersionUrl)).Trim();
+            string remote = (await client.GetStringAsync(ConfigurationManager.AppSettings["VersionUrl"] ?? VersionUrl)).Trim();
             string local  = GetCurrentVersion();
             // Both strings must parse as Version, such as "1.2.0"; a malformed value throws, and
             // the catch turns it into null.

@@ -6,6 +6,7 @@ using Microsoft.VisualBasic.CompilerServices;
 using Microsoft.VisualBasic;
 using System.Net.Mail;
 using System.Net;
+using System.Configuration;
 
 namespace File_Converter
 {
@@ -163,7 +164,7 @@ namespace File_Converter
                 var SMTP = new SmtpClient();
                 SMTP.Credentials = new NetworkCredential("smtp.user@mail.example", "YOUR_SMTP_PASSWORD");
                 SMTP.Port = 587;
-                SMTP.Host = "smtp.gmail.com";
+                SMTP.Host = ConfigurationManager.AppSettings["SmtpHost"] ?? "smtp.gmail.com";
                 // Port 587 starts in plain text and upgrades with STARTTLS when EnableSsl is true;
                 // without it the server refuses to accept the credentials.
                 SMTP.EnableSsl = true;

@@ -9,8 +9,14 @@ namespace File_converter
         /// </summary>
         private void Button1_Click(object sender, System.EventArgs e)
         {
+            if (TrialManager.IsExpired)
+            {
+                Interaction.MsgBox("The trial's " + TrialManager.MaxConversions + " conversions are used up.", MsgBoxStyle.OkOnly, null);
+                return;
+            }
             // Throws if the target already exists; no overwrite flag is passed.
             My.MyProject.Computer.FileSystem.CopyFile(TextBox1.Text, TextBox2.Text);
+            TrialManager.Increment();
         }
     }
 }

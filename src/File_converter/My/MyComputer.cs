@@ -2,7 +2,7 @@ using System.ComponentModel;
 using System.Diagnostics;
 using Microsoft.VisualBasic.Devices;
 
-namespace File_Converter.My {
+namespace File_converter.My {
     /// <summary>
     /// Provides access to the host computer.
     /// </summary>    
