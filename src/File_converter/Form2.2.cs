@@ -160,15 +160,14 @@ namespace File_Converter
         {
             try
             {
-                MailMessage MyMail;
-                var SMTP = new SmtpClient();
-                SMTP.Credentials = new NetworkCredential("smtp.user@mail.example", "YOUR_SMTP_PASSWORD");
+                using var SMTP = new SmtpClient();
+                SMTP.Credentials = new NetworkCredential(ConfigurationManager.AppSettings["SmtpUser"], ConfigurationManager.AppSettings["SmtpPassword"]);
                 SMTP.Port = 587;
                 SMTP.Host = ConfigurationManager.AppSettings["SmtpHost"] ?? "smtp.gmail.com";
                 // Port 587 starts in plain text and upgrades with STARTTLS when EnableSsl is true;
                 // without it the server refuses to accept the credentials.
                 SMTP.EnableSsl = true;
-                MyMail = new MailMessage();
+                using var MyMail = new MailMessage();
                 MyMail.From = new MailAddress("sender@mail.example");
                 MyMail.Subject = "NFC FEEDBACK";
                 // An empty box is not checked, so a message with an empty body is still sent.

@@ -14,8 +14,17 @@ namespace File_converter
                 Interaction.MsgBox("The trial's " + TrialManager.MaxConversions + " conversions are used up.", MsgBoxStyle.OkOnly, null);
                 return;
             }
-            // Throws if the target already exists; no overwrite flag is passed.
-            My.MyProject.Computer.FileSystem.CopyFile(TextBox1.Text, TextBox2.Text);
+            // No overwrite flag is passed, so an existing target fails the copy; a failed copy is
+            // shown and not counted.
+            try
+            {
+                My.MyProject.Computer.FileSystem.CopyFile(TextBox1.Text, TextBox2.Text);
+            }
+            catch (System.Exception ex)
+            {
+                Interaction.MsgBox(ex.Message, MsgBoxStyle.OkOnly, null);
+                return;
+            }
             TrialManager.Increment();
         }
     }

@@ -44,7 +44,7 @@ namespace File_converter.Tests
             int used = TrialManager.UsedCount;
             string target = Path.Combine(dir, "existing.png");
             File.WriteAllBytes(target, new byte[] { 9 });
-            Assert.Throws<IOException>(() => Convert(Source(1, 2, 3), target));
+            Assert.True(Convert(Source(1, 2, 3), target));
             Assert.Equal(new byte[] { 9 }, File.ReadAllBytes(target));
             Assert.Equal(used, TrialManager.UsedCount);
         }
