@@ -1,6 +1,5 @@
 using File_converter.My.Resources;
 using System;
-using System.Collections.Generic;
 using System.Diagnostics;
 using System.Runtime.CompilerServices;
 using Microsoft.VisualBasic.CompilerServices;
@@ -9,46 +8,17 @@ namespace File_converter
     [DesignerGenerated()]
     public partial class Form2 : System.Windows.Forms.Form
     {
-        private static List<WeakReference> __ENCList = new List<WeakReference>();
-
         [DebuggerNonUserCode()]
         public Form2()
         {
-            __ENCAddToList(this);
             InitializeComponent();
-        }
-        [DebuggerNonUserCode()]
-        private static void __ENCAddToList(object value)
-        {
-            List<WeakReference> _myENCList = __ENCList;
-            lock (_myENCList)
-            {
-                if (__ENCList.Count == __ENCList.Capacity)
-                {
-                    int i = 0;
-                    int _myENCListIndex = 0;
-                    while (_myENCListIndex < __ENCList.Count)
-                    {
-                        if (__ENCList[_myENCListIndex].IsAlive)
-                        {
-                            if (_myENCListIndex != i)
-                                __ENCList[i] = __ENCList[_myENCListIndex];
-                            i += 1;
-                        }
-                        _myENCListIndex += 1;
-                    }
-                    __ENCList.RemoveRange(i, checked(__ENCList.Count - i));
-                    __ENCList.Capacity = __ENCList.Count;
-                }
-                __ENCList.Add(new WeakReference(RuntimeHelpers.GetObjectValue(value)));
-            }
         }
         [DebuggerNonUserCode()]
         protected override void Dispose(bool disposing)
         {
             try
             {
-                if (disposing && components is object)
+                if (disposing && components != null)
                 {
                     components.Dispose();
                 }
@@ -75,7 +45,7 @@ namespace File_converter
             _Label3 = new System.Windows.Forms.Label();
             _Label4 = new System.Windows.Forms.Label();
             _Button1 = new System.Windows.Forms.Button();
-            _Button1.Click += new EventHandler(Button1_Click);
+            _Button1.Click += Button1_Click;
             _Label2 = new System.Windows.Forms.Label();
             SuspendLayout();
             // 
@@ -257,16 +227,15 @@ namespace File_converter
             [DebuggerNonUserCode()]
             set
             {
-                var eventHandler = new EventHandler(Button1_Click);
                 if (_Button1 != null)
                 {
-                    _Button1.Click -= eventHandler;
+                    _Button1.Click -= Button1_Click;
                 }
 
                 _Button1 = value;
                 if (_Button1 != null)
                 {
-                    _Button1.Click += eventHandler;
+                    _Button1.Click += Button1_Click;
                 }
             }
         }
