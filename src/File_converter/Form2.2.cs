@@ -142,10 +142,9 @@ namespace File_Converter
             {
                 // The old button is unhooked before the new one is hooked, so swapping the control
                 // never leaves Click wired twice or wired to a discarded button.
-                var withEventsField__Button1 = _Button1;
-                if (withEventsField__Button1 != null)
+                if (_Button1 != null)
                 {
-                    withEventsField__Button1.Click -= Button1_Click;
+                    _Button1.Click -= Button1_Click;
                 }
 
                 _Button1 = value;
@@ -180,7 +179,7 @@ namespace File_Converter
                 SMTP.Send(MyMail);
                 Interaction.MsgBox("Request Submitted Successfully", MsgBoxStyle.OkOnly, null);
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 // Every failure, whether authentication, network or an invalid address, ends here
                 // and shows this one message; the exception itself is not shown to the user.
