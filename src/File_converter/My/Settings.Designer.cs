@@ -28,7 +28,7 @@ namespace File_converter.My
 
         private static MySettings defaultInstance = (MySettings)global::System.Configuration.SettingsBase.Synchronized(new MySettings());
 
-        private static object addedHandlerLockObject = RuntimeHelpers.GetObjectValue(new object());
+        private static object addedHandlerLockObject = new object();
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -47,20 +47,13 @@ namespace File_converter.My
             {
                 if (!MySettings.addedHandler)
                 {
-                    object obj = MySettings.addedHandlerLockObject;
-                    ObjectFlowControl.CheckForSyncLockOnValueType(obj);
-                    global::System.Threading.Monitor.Enter(obj);
-                    try
+                    lock (MySettings.addedHandlerLockObject)
                     {
                         if (!MySettings.addedHandler)
                         {
                             MyProject.Application.Shutdown += new global::Microsoft.VisualBasic.ApplicationServices.ShutdownEventHandler(MySettings.AutoSaveSettings);
                             MySettings.addedHandler = true;
                         }
-                    }
-                    finally
-                    {
-                        global::System.Threading.Monitor.Exit(obj);
                     }
                 }
                 return MySettings.defaultInstance;
