@@ -57,7 +57,7 @@ namespace File_converter.Tests
             {
                 Assert.False(Convert(source, Path.Combine(dir, n + ".png")));
             }
-            Assert.Equal(5, TrialManager.UsedCount);
+            Assert.Equal(TrialManager.MaxConversions, TrialManager.UsedCount);
             string sixth = Path.Combine(dir, "sixth.png");
             Assert.True(Convert(source, sixth));
             Assert.False(File.Exists(sixth));
